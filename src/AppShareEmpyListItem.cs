@@ -77,6 +77,64 @@ namespace AppShareEmptyListItem
             cbOperadorEntreFechaNombre.Visible = false;
         }
 
+        /// <summary>
+        /// Connects with the typed URL and credentials, fills cbListOrigen with the site's lists and
+        /// shows the controls that AppShareEmpyListItem_Load hid.
+        /// </summary>
+        private void btnConectSiteSearch_Click(object sender, EventArgs e)
+        {
+            lblErrorApp.Visible = false;
+            lblErrorApp.Text = "";
+            lblSiteSearchError.Visible = false;
+            lblSiteSearchError.Text = "";
+
+            if (txturlSiteSearch.Text != string.Empty && txtUserSiteSearch.Text != string.Empty && txtPasswordSiteSearch.Text != string.Empty)
+            {
+                grpBoxCargandoOrigen.Visible = true;
+                this.StartProgress();
+
+                ClientContext context = GetContextOrigen();
+
+                if (context != null)
+                {
+                    ListCollection listas = context.Web.Lists;
+                    context.Load(listas);
+                    context.ExecuteQuery();
+
+                    var listArray = listas.Select(lista => new AtributosList { Value = lista.Title, Titulo = lista.Title }).ToList();
+
+                    // The placeholder row comes first, so the delete click asks for a list.
+                    listArray.Insert(0, new AtributosList() { Value = "Seleccione", Titulo = "Seleccione" });
+
+                    cbListOrigen.ValueMember = "Value";
+                    cbListOrigen.DisplayMember = "Titulo";
+                    cbListOrigen.DataSource = listArray;
+
+                    foreach (Control control in new Control[] { cbListOrigen, lblListOrigen, lblListEjemplo, lblOpciones, lblNota, chboxOpcion1, cbOperadorId, txtIdBorrar, lblEjemploId, chboxOpcion2, cbEntreIdMayor, cbEntreIdMenor, txtIdEntreMenor, txtIdEntreMayor, lblEntreIds, lblIdEntreMayorEjemplo, lblIdEntreMenorEjemplo, chboxOpcion3, cbOperadorFecha, dtmFechaBorrar, dtmIdEntreMayor, dtmIdEntreMenor, cbEntreFechaMayor, cbEntreFechaMenor, lblEjemploFecha, chboxOpcion4, chboxOpcion5, lblEntreFechas, lblFechaEntreMayorEjemplo, lblFechaEntreMenorEjemplo, cbOperadorCampo, lblEjemploCampo, txtCampoBorrar, cbCampoLista, cbOperadorFechaNombre, cbOperadorEntreFechaNombre })
+                    {
+                        control.Visible = true;
+                    }
+                }
+                else
+                {
+                    // GetContextOrigen has already written the error in lblSiteSearchError.
+                    lblSiteSearchError.Visible = true;
+                    lblErrorApp.Visible = true;
+                    lblErrorApp.ForeColor = System.Drawing.Color.Red;
+                    lblErrorApp.Text = errorInforme;
+                }
+
+                grpBoxCargandoOrigen.Visible = false;
+                this.CloseProgress();
+            }
+            else
+            {
+                lblSiteSearchError.Visible = true;
+                lblSiteSearchError.ForeColor = System.Drawing.Color.Red;
+                lblSiteSearchError.Text = "Todos los campos son requeridos";
+            }
+        }
+
         private void btnVaciarListItems_Click(object sender, EventArgs e)
         {
             lblErrorApp.Visible = false;
