@@ -187,13 +187,14 @@ namespace AppShareEmptyListItem
                             string strQueryBetweenRight = string.Empty;
                             bool blnNoCampoLista = false;
                             bool blnNoCriterioSeleccionado = false;
+                            bool blnNoContenga = false;
 
                             // Each branch requires exactly one checkbox on, so at most one filter
                             // string is built. The CheckedChanged handlers keep that true by
                             // clearing the other four when one is checked.
                             if (chboxOpcion1.Checked == true && chboxOpcion2.Checked == false && chboxOpcion3.Checked == false && chboxOpcion5.Checked == false && chboxOpcion4.Checked == false)
                             {
-                                strQueryRight = ConvertirOperador(cbOperadorId.SelectedItem.ToString());
+                                strQueryRight = ConvertirOperador(cbOperadorId.SelectedItem?.ToString());
                                 // The ID text goes into the XML as typed. The key filter admits
                                 // only digits, control keys and '.', so an empty box yields an
                                 // empty Counter value.
@@ -203,8 +204,8 @@ namespace AppShareEmptyListItem
 
                             if (chboxOpcion1.Checked == false && chboxOpcion2.Checked == true && chboxOpcion3.Checked == false && chboxOpcion5.Checked == false && chboxOpcion4.Checked == false)
                             {
-                                strQueryBetweenLeft = ConvertirOperador(cbEntreIdMayor.SelectedItem.ToString());
-                                strQueryBetweenRight = ConvertirOperador(cbEntreIdMenor.SelectedItem.ToString());
+                                strQueryBetweenLeft = ConvertirOperador(cbEntreIdMayor.SelectedItem?.ToString());
+                                strQueryBetweenRight = ConvertirOperador(cbEntreIdMenor.SelectedItem?.ToString());
 
                                 // The lower bound comes from the "Mayor" controls (> or >=), the
                                 // upper bound from the "Menor" controls (< or <=), joined by And.
@@ -215,12 +216,12 @@ namespace AppShareEmptyListItem
 
                             if (chboxOpcion1.Checked == false && chboxOpcion2.Checked == false && chboxOpcion3.Checked == true && chboxOpcion5.Checked == false && chboxOpcion4.Checked == false)
                             {
-                                strQueryRight = ConvertirOperador(cbOperadorFecha.SelectedItem.ToString());
+                                strQueryRight = ConvertirOperador(cbOperadorFecha.SelectedItem?.ToString());
                                 string strCampo = "Created";
 
                                 // Any choice other than "Creado" filters on Modified. The combo is
                                 // editable, so typed text also falls to Modified.
-                                if (cbOperadorFechaNombre.SelectedItem.ToString()=="Creado")
+                                if (cbOperadorFechaNombre.SelectedItem?.ToString()=="Creado")
                                 {
                                     strCampo = "Created";
                                 } else
@@ -237,12 +238,12 @@ namespace AppShareEmptyListItem
 
                             if (chboxOpcion1.Checked == false && chboxOpcion2.Checked == false && chboxOpcion3.Checked == false && chboxOpcion5.Checked == false && chboxOpcion4.Checked == true)
                             {
-                                strQueryBetweenLeft = ConvertirOperador(cbEntreFechaMayor.SelectedItem.ToString());
-                                strQueryBetweenRight = ConvertirOperador(cbEntreFechaMenor.SelectedItem.ToString());
+                                strQueryBetweenLeft = ConvertirOperador(cbEntreFechaMayor.SelectedItem?.ToString());
+                                strQueryBetweenRight = ConvertirOperador(cbEntreFechaMenor.SelectedItem?.ToString());
 
                                 string strCampo = "Created";
 
-                                if (cbOperadorEntreFechaNombre.SelectedItem.ToString() == "Creado")
+                                if (cbOperadorEntreFechaNombre.SelectedItem?.ToString() == "Creado")
                                 {
                                     strCampo = "Created";
                                 }
@@ -261,7 +262,14 @@ namespace AppShareEmptyListItem
 
                             if (chboxOpcion1.Checked == false && chboxOpcion2.Checked == false && chboxOpcion3.Checked == false && chboxOpcion5.Checked == true && chboxOpcion4.Checked == false)
                             {
-                                strQueryRight = ConvertirOperador(cbOperadorCampo.SelectedItem.ToString());
+                                strQueryRight = ConvertirOperador(cbOperadorCampo.SelectedItem?.ToString());
+                                // CAML has no negated Contains: for "NoContenga" the items that
+                                // contain the text are read, and every other item is deleted.
+                                if (strQueryRight == "NotIncludes")
+                                {
+                                    blnNoContenga = true;
+                                    strQueryRight = "Contains";
+                                }
                                 // The "Seleccione" row carries a null Value, so choosing it, or
                                 // choosing nothing, stops here before the delete runs.
                                 if (cbCampoLista.SelectedValue==null)
@@ -310,36 +318,57 @@ namespace AppShareEmptyListItem
                                 }
 
 
-                                List listToMigrateFrom = webListEmptyFrom.Lists.GetByTitle(cbListOrigen.SelectedValue.ToString());
-                                ListItemCollection listItemCollection = listToMigrateFrom.GetItems(camlQuerFrom);
-
-                                // Only the first ExecuteQuery fetches the matches. Each delete
-                                // below then makes its own round trip, so n matches cost n+1
-                                // requests.
-                                contexListEmptyFrom.Load(listItemCollection);
-
-                                contexListEmptyFrom.ExecuteQuery();
-                                // An empty result still counts as finished, and the success
-                                // message is shown.
-                                if (listItemCollection.Count > 0)
+                                try
                                 {
-                                    foreach (var listItem in listItemCollection)
-                                    {
-                                        // The item is fetched again by ID and deleted. The
-                                        // collection being looped over is never changed, so the
-                                        // loop is not disturbed by removals.
-                                        ListItem ItemtoDelete = listToMigrateFrom.GetItemById(listItem.Id);
+                                    List listToMigrateFrom = webListEmptyFrom.Lists.GetByTitle(cbListOrigen.SelectedValue.ToString());
+                                    ListItemCollection listItemCollection = listToMigrateFrom.GetItems(camlQuerFrom);
 
-                                        ItemtoDelete.DeleteObject();
-                                        // If one delete fails, the loop stops there. Items already
-                                        // deleted stay deleted and nothing is rolled back.
+                                    // Only the first ExecuteQuery fetches the matches ("NoContenga"
+                                    // adds one more). Each delete below then makes its own round
+                                    // trip, so n matches cost n+1 requests.
+                                    contexListEmptyFrom.Load(listItemCollection);
+
+                                    contexListEmptyFrom.ExecuteQuery();
+                                    // For "NoContenga" the matches are the items to keep, and
+                                    // the whole list is read to delete the rest.
+                                    List<int> idsConservar = new List<int>();
+                                    if (blnNoContenga == true)
+                                    {
+                                        idsConservar = listItemCollection.Select(item => item.Id).ToList();
+                                        listItemCollection = listToMigrateFrom.GetItems(new CamlQuery() { ViewXml = "<View><Query><Where><Geq><FieldRef Name='ID' /><Value Type='Counter'>0</Value></Geq></Where></Query></View>" });
+                                        contexListEmptyFrom.Load(listItemCollection);
                                         contexListEmptyFrom.ExecuteQuery();
                                     }
+                                    // An empty result still counts as finished, and the success
+                                    // message is shown.
+                                    if (listItemCollection.Count > 0)
+                                    {
+                                        foreach (var listItem in listItemCollection.Where(item => !idsConservar.Contains(item.Id)))
+                                        {
+                                            // The item is fetched again by ID and deleted. The
+                                            // collection being looped over is never changed, so the
+                                            // loop is not disturbed by removals.
+                                            ListItem ItemtoDelete = listToMigrateFrom.GetItemById(listItem.Id);
+
+                                            ItemtoDelete.DeleteObject();
+                                            // If one delete fails, the loop stops there and the catch
+                                            // below shows the error. Items already deleted stay
+                                            // deleted and nothing is rolled back.
+                                            contexListEmptyFrom.ExecuteQuery();
+                                        }
+                                    }
+                                    lblErrorApp.Visible = true;
+                                    lblErrorApp.ForeColor = System.Drawing.Color.Green;
+                                    lblErrorApp.Text = "El proceso ha finalizado";
+                                    blnFinalizo = true;
                                 }
-                                lblErrorApp.Visible = true;
-                                lblErrorApp.ForeColor = System.Drawing.Color.Green;
-                                lblErrorApp.Text = "El proceso ha finalizado";
-                                blnFinalizo = true;
+                                catch (Exception ex)
+                                {
+                                    ReportarErrores(ex.Message + "Error al vaciar la lista", "Error al borrar items de Sharepoint");
+                                    lblErrorApp.Visible = true;
+                                    lblErrorApp.ForeColor = System.Drawing.Color.Red;
+                                    lblErrorApp.Text = "Error no se pudo vaciar la lista, detalle del error " + ex.Message + errorInforme;
+                                }
                             } else
                             {
                                 lblErrorApp.Visible = true;
@@ -348,7 +377,7 @@ namespace AppShareEmptyListItem
 
                                 if (chboxOpcion1.Checked == false && chboxOpcion2.Checked == false && chboxOpcion3.Checked == false && chboxOpcion5.Checked == true && chboxOpcion4.Checked == false)
                                 {
-                                    strQueryRight = ConvertirOperador(cbOperadorCampo.SelectedItem.ToString());
+                                    strQueryRight = ConvertirOperador(cbOperadorCampo.SelectedItem?.ToString());
                                     if (cbCampoLista.SelectedValue == null)
                                     {
                                         lblErrorApp.Visible = true;
@@ -402,8 +431,8 @@ namespace AppShareEmptyListItem
 
             }
 
-            // Runs on every path that does not throw, so the inputs are re-enabled and the busy
-            // panel is hidden again.
+            // Runs on every path, since the query and the deletes catch their errors, so the inputs
+            // are re-enabled and the busy panel is hidden again.
             this.CloseProgress();
             grpBoxMigrar.Visible = false;
             txturlSiteSearch.Enabled = true;
@@ -480,13 +509,13 @@ namespace AppShareEmptyListItem
 
         /// <summary>
         /// Appends one entry to a log file per calendar day under path. The date part is day, month
-        /// and year with no padding, so 1 Dec 2018 gives log1122018.txt.
+        /// and year, two digits each for day and month, so 1 Dec 2018 gives log01122018.txt.
         /// </summary>
         public static void ReportarErrores(string mensageError, string tipoError)
         {
             try
             {
-                string fecha = System.DateTime.Now.Day.ToString() + System.DateTime.Now.Month.ToString() + System.DateTime.Now.Year.ToString();
+                string fecha = System.DateTime.Now.ToString("ddMMyyyy");
                 string ruta = string.Empty;
 
 
@@ -507,7 +536,7 @@ namespace AppShareEmptyListItem
             }
             catch (Exception ex)
             {
-                string fecha1 = System.DateTime.Now.Day.ToString() + System.DateTime.Now.Month.ToString() + System.DateTime.Now.Year.ToString();
+                string fecha1 = System.DateTime.Now.ToString("ddMMyyyy");
                 string ruta1 = string.Empty;
                 string errors = path;
                 using (StreamWriter swElmah1 = new StreamWriter(path + @"\log" + fecha1 + ".txt", true))
@@ -537,18 +566,15 @@ namespace AppShareEmptyListItem
                 var password = txtPasswordSiteSearch.Text.Trim();
 
                 var cred = new NetworkCredential(user, password, domain);
-                // The using block disposes clientContext when it ends, and that same object is
-                // what gets returned.
-                using (ClientContext clientContext = new ClientContext(url))
-                {
-                    clientContext.AuthenticationMode = ClientAuthenticationMode.Default;
-                    clientContext.Credentials = cred;
-                    clientContext.ExecutingWebRequest += clientContext_ExecutingWebRequest;
-                    // This first ExecuteQuery only checks the URL and credentials. Any failure
-                    // goes to the catch below.
-                    clientContext.ExecuteQuery();
-                    context = clientContext;
-                }
+                // clientContext is returned open, since the callers go on loading through it.
+                ClientContext clientContext = new ClientContext(url);
+                clientContext.AuthenticationMode = ClientAuthenticationMode.Default;
+                clientContext.Credentials = cred;
+                clientContext.ExecutingWebRequest += clientContext_ExecutingWebRequest;
+                // This first ExecuteQuery only checks the URL and credentials. Any failure
+                // goes to the catch below.
+                clientContext.ExecuteQuery();
+                context = clientContext;
 
 
                 return context;
@@ -704,7 +730,8 @@ namespace AppShareEmptyListItem
 
             if (operador == "NoContenga")
             {
-                // "NoContenga" becomes NotIncludes, not a negated Contains.
+                // "NoContenga" becomes NotIncludes, which the delete click reads as a negated
+                // Contains.
                 strConversionOperador = "NotIncludes";
             }
 

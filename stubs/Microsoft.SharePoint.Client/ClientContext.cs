@@ -30,6 +30,7 @@ namespace Microsoft.SharePoint.Client
     public class ClientContext : IDisposable
     {
         private readonly List<Action> pendientes = new List<Action>();
+        private bool desechado;
 
         public ClientContext(string url)
         {
@@ -55,9 +56,14 @@ namespace Microsoft.SharePoint.Client
 
         /// <summary>
         /// With nothing queued it asks for the site itself, which checks the URL and credentials.
+        /// A disposed context sends nothing.
         /// </summary>
         public void ExecuteQuery()
         {
+            if (desechado)
+            {
+                throw new ObjectDisposedException(nameof(ClientContext));
+            }
             if (pendientes.Count == 0)
             {
                 Encolar("GET", Web.Ruta);
@@ -97,6 +103,7 @@ namespace Microsoft.SharePoint.Client
 
         public void Dispose()
         {
+            desechado = true;
         }
     }
 

@@ -106,6 +106,16 @@ namespace AppShareEmptyListItem.Tests
                 sesion.Control<TextBox>("txtIdEntreMenor").Text = "7";
                 Assert.True(sesion.Vaciar());
                 Assert.Equal(new[] { 1, 2, 4, 7, 8 }, sesion.Quedan("Tareas"));
+
+                // An empty ID is refused by the site: the error shows in red and the form is usable again.
+                sesion.Control<CheckBox>("chboxOpcion1").Checked = true;
+                sesion.Control<TextBox>("txtIdBorrar").Text = "";
+                Assert.False(sesion.Vaciar());
+                Assert.StartsWith("Error no se pudo vaciar la lista", sesion.Texto("lblErrorApp"));
+                Assert.Equal(Color.Red, sesion.Control<Control>("lblErrorApp").ForeColor);
+                Assert.True(sesion.Control<Control>("txturlSiteSearch").Enabled);
+                Assert.Equal(Cursors.Default, sesion.Formulario.Cursor);
+                Assert.Equal(new[] { 1, 2, 4, 7, 8 }, sesion.Quedan("Tareas"));
             }
         }
 
@@ -130,6 +140,15 @@ namespace AppShareEmptyListItem.Tests
                 sesion.Control<DateTimePicker>("dtmIdEntreMenor").Value = new DateTime(2018, 3, 6);
                 Assert.True(sesion.Vaciar());
                 Assert.Equal(new[] { 3, 7, 8 }, sesion.Quedan("Tareas"));
+
+                // Text typed into the field combo, instead of a choice, filters on Modified.
+                sesion.Control<CheckBox>("chboxOpcion3").Checked = true;
+                var campoFecha = sesion.Control<ComboBox>("cbOperadorFechaNombre");
+                campoFecha.SelectedIndex = -1;
+                campoFecha.Text = "Fecha";
+                sesion.Control<DateTimePicker>("dtmFechaBorrar").Value = new DateTime(2018, 4, 3);
+                Assert.True(sesion.Vaciar());
+                Assert.Equal(new[] { 3, 7 }, sesion.Quedan("Tareas"));
             }
         }
 
@@ -145,6 +164,13 @@ namespace AppShareEmptyListItem.Tests
                 sesion.Control<TextBox>("txtCampoBorrar").Text = "completada";
                 Assert.True(sesion.Vaciar());
                 Assert.Equal(new[] { 1, 3, 4, 6, 8 }, sesion.Quedan("Tareas"));
+
+                // "NoContenga" keeps only the items whose title contains the text.
+                sesion.Control<ComboBox>("cbCampoLista").SelectedValue = "Title|Text";
+                sesion.Control<ComboBox>("cbOperadorCampo").SelectedItem = "NoContenga";
+                sesion.Control<TextBox>("txtCampoBorrar").Text = "revisar";
+                Assert.True(sesion.Vaciar());
+                Assert.Equal(new[] { 1, 6 }, sesion.Quedan("Tareas"));
             }
         }
 
@@ -180,7 +206,7 @@ namespace AppShareEmptyListItem.Tests
         public void J9_ReportarErroresAnadeUnaEntradaAlArchivoDelDia()
         {
             var hoy = DateTime.Now;
-            string archivo = AppShareEmpyListItem.path + @"\log" + hoy.Day + hoy.Month + hoy.Year + ".txt";
+            string archivo = AppShareEmpyListItem.path + @"\log" + hoy.ToString("ddMMyyyy") + ".txt";
             Directory.CreateDirectory(AppShareEmpyListItem.path);
             File.Delete(archivo);
 
