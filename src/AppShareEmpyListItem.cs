@@ -308,11 +308,14 @@ namespace AppShareEmptyListItem
                                 // Built first from whichever single filter branch ran; if none
                                 // ran, strCamlQuery is empty and the line below replaces the view.
                                 camlQuerFrom.ViewXml = "<View><Query><Where>" + strCamlQuery + "</Where></Query></View>";
+                                // For "NoContenga" this view finds the items to keep.
+                                CamlQuery camlQueryConservar = new CamlQuery() { ViewXml = camlQuerFrom.ViewXml };
 
-                                if (blnNoCriterioSeleccionado==true)
+                                if (blnNoCriterioSeleccionado==true || blnNoContenga==true)
                                 {
                                     // With no filter checked, ID >= 0 matches every item, so the
-                                    // whole list is deleted, as the form's note warns.
+                                    // whole list is deleted, as the form's note warns. For
+                                    // "NoContenga" the whole list is read, less the items to keep.
                                     camlQuerFrom.ViewXml = "<View><Query><Where><Geq><FieldRef Name='ID' /><Value Type='Counter'>0</Value></Geq></Where></Query></View>";
 
                                 }
@@ -323,22 +326,19 @@ namespace AppShareEmptyListItem
                                     List listToMigrateFrom = webListEmptyFrom.Lists.GetByTitle(cbListOrigen.SelectedValue.ToString());
                                     ListItemCollection listItemCollection = listToMigrateFrom.GetItems(camlQuerFrom);
 
-                                    // Only the first ExecuteQuery fetches the matches ("NoContenga"
-                                    // adds one more). Each delete below then makes its own round
-                                    // trip, so n matches cost n+1 requests.
+                                    // Only the first ExecuteQuery fetches the matches. Each delete
+                                    // below then makes its own round trip, so n matches cost n+1
+                                    // requests.
                                     contexListEmptyFrom.Load(listItemCollection);
-
-                                    contexListEmptyFrom.ExecuteQuery();
-                                    // For "NoContenga" the matches are the items to keep, and
-                                    // the whole list is read to delete the rest.
-                                    List<int> idsConservar = new List<int>();
+                                    // For "NoContenga" the items to keep come in the same round trip.
+                                    ListItemCollection itemsConservar = listToMigrateFrom.GetItems(camlQueryConservar);
                                     if (blnNoContenga == true)
                                     {
-                                        idsConservar = listItemCollection.Select(item => item.Id).ToList();
-                                        listItemCollection = listToMigrateFrom.GetItems(new CamlQuery() { ViewXml = "<View><Query><Where><Geq><FieldRef Name='ID' /><Value Type='Counter'>0</Value></Geq></Where></Query></View>" });
-                                        contexListEmptyFrom.Load(listItemCollection);
-                                        contexListEmptyFrom.ExecuteQuery();
+                                        contexListEmptyFrom.Load(itemsConservar);
                                     }
+
+                                    contexListEmptyFrom.ExecuteQuery();
+                                    List<int> idsConservar = blnNoContenga == true ? itemsConservar.Select(item => item.Id).ToList() : new List<int>();
                                     // An empty result still counts as finished, and the success
                                     // message is shown.
                                     if (listItemCollection.Count > 0)
