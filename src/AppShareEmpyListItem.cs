@@ -26,7 +26,7 @@ namespace AppShareEmptyListItem
         {
             if (!Directory.Exists(path))
             {
-                DirectoryInfo dir = Directory.CreateDirectory(path);
+                Directory.CreateDirectory(path);
             }
             lblSiteSearchError.Text = "";
             lblSiteSearchError.Visible = false;
@@ -465,7 +465,6 @@ namespace AppShareEmptyListItem
             }
             // Returns without touching cbCampoLista when the placeholder list is selected, so the
             // previous field list stays in place.
-            var listatributos = new List<AtributosList>();
             if (cbListOrigen.SelectedValue.ToString() != "Seleccione")
             {
                 if (context != null)
@@ -491,7 +490,7 @@ namespace AppShareEmptyListItem
 
                     cbCampoLista.ValueMember = "Value";
                     cbCampoLista.DisplayMember = "Titulo";
-                    cbCampoLista.DataSource = listArray.ToList();
+                    cbCampoLista.DataSource = listArray;
 
                     
 
@@ -516,12 +515,10 @@ namespace AppShareEmptyListItem
             try
             {
                 string fecha = System.DateTime.Now.ToString("ddMMyyyy");
-                string ruta = string.Empty;
 
 
                 // Kept in a static field so other code can show the log location to the user.
                 errorInforme = " Revisar el informe de errores en la siguiente ruta " + path + @"\log" + fecha + ".txt";
-                string errors = path;
                 using (StreamWriter swElmah = new StreamWriter(path + @"\log" + fecha + ".txt", true))
                 {
                     swElmah.Flush();
@@ -537,8 +534,6 @@ namespace AppShareEmptyListItem
             catch (Exception ex)
             {
                 string fecha1 = System.DateTime.Now.ToString("ddMMyyyy");
-                string ruta1 = string.Empty;
-                string errors = path;
                 using (StreamWriter swElmah1 = new StreamWriter(path + @"\log" + fecha1 + ".txt", true))
                 {
                     swElmah1.Flush();
@@ -556,8 +551,6 @@ namespace AppShareEmptyListItem
 
             try
             {
-                ClientContext context = null;
-
                 var url = txturlSiteSearch.Text.Trim();
 
                 var user = txtUserSiteSearch.Text.Trim().Split(new string[] { "\\" }, StringSplitOptions.None)[1];
@@ -574,10 +567,9 @@ namespace AppShareEmptyListItem
                 // This first ExecuteQuery only checks the URL and credentials. Any failure
                 // goes to the catch below.
                 clientContext.ExecuteQuery();
-                context = clientContext;
 
 
-                return context;
+                return clientContext;
             }
             catch (Exception ex)
             {
