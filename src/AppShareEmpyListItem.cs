@@ -479,7 +479,7 @@ namespace AppShareEmptyListItem
 
                     // Hidden fields are left out and the rest are sorted by title. Each entry
                     // packs InternalName|TypeAsString, which the delete click splits on '|'.
-                    var listaAtributos = sourceFields.AsEnumerable().Cast<Field>().Where(field => field.Hidden == false).OrderBy(field => field.Title).Select(field => new AtributosList { Value = field.InternalName + "|" + field.TypeAsString, Titulo = field.Title });
+                    var listaAtributos = sourceFields.Where(field => field.Hidden == false).OrderBy(field => field.Title).Select(field => new AtributosList { Value = field.InternalName + "|" + field.TypeAsString, Titulo = field.Title });
 
 
                     var listArray = listaAtributos.ToList();
