@@ -59,8 +59,8 @@ namespace AppShareEmptyListItem
             chboxOpcion3.Visible = false;
             cbOperadorFecha.Visible = false;
             dtmFechaBorrar.Visible = false;
-            dtmIdEntreMayor.Visible = false;
-            dtmIdEntreMenor.Visible = false;
+            dtmFechaEntreMayor.Visible = false;
+            dtmFechaEntreMenor.Visible = false;
             cbEntreFechaMayor.Visible = false;
             cbEntreFechaMenor.Visible = false;
             lblEjemploFecha.Visible = false;
@@ -110,7 +110,7 @@ namespace AppShareEmptyListItem
                     cbListOrigen.DisplayMember = "Titulo";
                     cbListOrigen.DataSource = listArray;
 
-                    foreach (Control control in new Control[] { cbListOrigen, lblListOrigen, lblListEjemplo, lblOpciones, lblNota, chboxOpcion1, cbOperadorId, txtIdBorrar, lblEjemploId, chboxOpcion2, cbEntreIdMayor, cbEntreIdMenor, txtIdEntreMenor, txtIdEntreMayor, lblEntreIds, lblIdEntreMayorEjemplo, lblIdEntreMenorEjemplo, chboxOpcion3, cbOperadorFecha, dtmFechaBorrar, dtmIdEntreMayor, dtmIdEntreMenor, cbEntreFechaMayor, cbEntreFechaMenor, lblEjemploFecha, chboxOpcion4, chboxOpcion5, lblEntreFechas, lblFechaEntreMayorEjemplo, lblFechaEntreMenorEjemplo, cbOperadorCampo, lblEjemploCampo, txtCampoBorrar, cbCampoLista, cbOperadorFechaNombre, cbOperadorEntreFechaNombre })
+                    foreach (Control control in new Control[] { cbListOrigen, lblListOrigen, lblListEjemplo, lblOpciones, lblNota, chboxOpcion1, cbOperadorId, txtIdBorrar, lblEjemploId, chboxOpcion2, cbEntreIdMayor, cbEntreIdMenor, txtIdEntreMenor, txtIdEntreMayor, lblEntreIds, lblIdEntreMayorEjemplo, lblIdEntreMenorEjemplo, chboxOpcion3, cbOperadorFecha, dtmFechaBorrar, dtmFechaEntreMayor, dtmFechaEntreMenor, cbEntreFechaMayor, cbEntreFechaMenor, lblEjemploFecha, chboxOpcion4, chboxOpcion5, lblEntreFechas, lblFechaEntreMayorEjemplo, lblFechaEntreMenorEjemplo, cbOperadorCampo, lblEjemploCampo, txtCampoBorrar, cbCampoLista, cbOperadorFechaNombre, cbOperadorEntreFechaNombre })
                     {
                         control.Visible = true;
                     }
@@ -254,7 +254,7 @@ namespace AppShareEmptyListItem
 
 
 
-                                strCamlQuery = "<And><" + strQueryBetweenLeft + "><FieldRef Name='"+strCampo+"'  /><Value Type='DateTime' IncludeTimeValue='false'>" + dtmIdEntreMayor.Value.Date.ToString("yyyy-MM-dd") + "</Value></" + strQueryBetweenLeft + "><" + strQueryBetweenRight + "><FieldRef Name='"+strCampo+"'  /><Value Type='DateTime' IncludeTimeValue='false'>" + dtmIdEntreMenor.Value.Date.ToString("yyyy-MM-dd") + "</Value></" + strQueryBetweenRight + "></And>";
+                                strCamlQuery = "<And><" + strQueryBetweenLeft + "><FieldRef Name='"+strCampo+"'  /><Value Type='DateTime' IncludeTimeValue='false'>" + dtmFechaEntreMayor.Value.Date.ToString("yyyy-MM-dd") + "</Value></" + strQueryBetweenLeft + "><" + strQueryBetweenRight + "><FieldRef Name='"+strCampo+"'  /><Value Type='DateTime' IncludeTimeValue='false'>" + dtmFechaEntreMenor.Value.Date.ToString("yyyy-MM-dd") + "</Value></" + strQueryBetweenRight + "></And>";
 
                             }
 
@@ -878,8 +878,8 @@ namespace AppShareEmptyListItem
             this.lblEjemploFecha = new System.Windows.Forms.Label();
             this.cbOperadorFecha = new System.Windows.Forms.ComboBox();
             this.chboxOpcion3 = new System.Windows.Forms.CheckBox();
-            this.dtmIdEntreMenor = new System.Windows.Forms.DateTimePicker();
-            this.dtmIdEntreMayor = new System.Windows.Forms.DateTimePicker();
+            this.dtmFechaEntreMenor = new System.Windows.Forms.DateTimePicker();
+            this.dtmFechaEntreMayor = new System.Windows.Forms.DateTimePicker();
             this.dtmFechaBorrar = new System.Windows.Forms.DateTimePicker();
             this.lblEjemploCampo = new System.Windows.Forms.Label();
             this.cbOperadorCampo = new System.Windows.Forms.ComboBox();
@@ -1386,21 +1386,21 @@ namespace AppShareEmptyListItem
             this.chboxOpcion3.UseVisualStyleBackColor = true;
             this.chboxOpcion3.CheckedChanged += new System.EventHandler(this.chboxOpcion3_CheckedChanged);
             // 
-            // dtmIdEntreMenor
+            // dtmFechaEntreMenor
             // 
-            this.dtmIdEntreMenor.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtmIdEntreMenor.Location = new System.Drawing.Point(477, 466);
-            this.dtmIdEntreMenor.Name = "dtmIdEntreMenor";
-            this.dtmIdEntreMenor.Size = new System.Drawing.Size(106, 20);
-            this.dtmIdEntreMenor.TabIndex = 91;
+            this.dtmFechaEntreMenor.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtmFechaEntreMenor.Location = new System.Drawing.Point(477, 466);
+            this.dtmFechaEntreMenor.Name = "dtmFechaEntreMenor";
+            this.dtmFechaEntreMenor.Size = new System.Drawing.Size(106, 20);
+            this.dtmFechaEntreMenor.TabIndex = 91;
             // 
-            // dtmIdEntreMayor
+            // dtmFechaEntreMayor
             // 
-            this.dtmIdEntreMayor.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtmIdEntreMayor.Location = new System.Drawing.Point(306, 466);
-            this.dtmIdEntreMayor.Name = "dtmIdEntreMayor";
-            this.dtmIdEntreMayor.Size = new System.Drawing.Size(109, 20);
-            this.dtmIdEntreMayor.TabIndex = 92;
+            this.dtmFechaEntreMayor.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtmFechaEntreMayor.Location = new System.Drawing.Point(306, 466);
+            this.dtmFechaEntreMayor.Name = "dtmFechaEntreMayor";
+            this.dtmFechaEntreMayor.Size = new System.Drawing.Size(109, 20);
+            this.dtmFechaEntreMayor.TabIndex = 92;
             // 
             // dtmFechaBorrar
             // 
@@ -1500,8 +1500,8 @@ namespace AppShareEmptyListItem
             this.Controls.Add(this.txtCampoBorrar);
             this.Controls.Add(this.chboxOpcion5);
             this.Controls.Add(this.dtmFechaBorrar);
-            this.Controls.Add(this.dtmIdEntreMayor);
-            this.Controls.Add(this.dtmIdEntreMenor);
+            this.Controls.Add(this.dtmFechaEntreMayor);
+            this.Controls.Add(this.dtmFechaEntreMenor);
             this.Controls.Add(this.lblFechaEntreMenorEjemplo);
             this.Controls.Add(this.lblFechaEntreMayorEjemplo);
             this.Controls.Add(this.cbEntreFechaMenor);
@@ -1599,8 +1599,8 @@ namespace AppShareEmptyListItem
         private System.Windows.Forms.Label lblEjemploFecha;
         private System.Windows.Forms.ComboBox cbOperadorFecha;
         private System.Windows.Forms.CheckBox chboxOpcion3;
-        private System.Windows.Forms.DateTimePicker dtmIdEntreMenor;
-        private System.Windows.Forms.DateTimePicker dtmIdEntreMayor;
+        private System.Windows.Forms.DateTimePicker dtmFechaEntreMenor;
+        private System.Windows.Forms.DateTimePicker dtmFechaEntreMayor;
         private System.Windows.Forms.DateTimePicker dtmFechaBorrar;
         private System.Windows.Forms.Label lblEjemploCampo;
         private System.Windows.Forms.ComboBox cbOperadorCampo;

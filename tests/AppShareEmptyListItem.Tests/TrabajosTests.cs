@@ -135,9 +135,9 @@ namespace AppShareEmptyListItem.Tests
                 sesion.Control<CheckBox>("chboxOpcion4").Checked = true;
                 sesion.Control<ComboBox>("cbOperadorEntreFechaNombre").SelectedItem = "Modificado";
                 sesion.Control<ComboBox>("cbEntreFechaMayor").SelectedItem = ">";
-                sesion.Control<DateTimePicker>("dtmIdEntreMayor").Value = new DateTime(2018, 2, 1);
+                sesion.Control<DateTimePicker>("dtmFechaEntreMayor").Value = new DateTime(2018, 2, 1);
                 sesion.Control<ComboBox>("cbEntreFechaMenor").SelectedItem = "<=";
-                sesion.Control<DateTimePicker>("dtmIdEntreMenor").Value = new DateTime(2018, 3, 6);
+                sesion.Control<DateTimePicker>("dtmFechaEntreMenor").Value = new DateTime(2018, 3, 6);
                 Assert.True(sesion.Vaciar());
                 Assert.Equal(new[] { 3, 7, 8 }, sesion.Quedan("Tareas"));
 
