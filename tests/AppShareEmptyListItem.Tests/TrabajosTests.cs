@@ -15,7 +15,7 @@ namespace AppShareEmptyListItem.Tests
         private static readonly int[] Todos = { 1, 2, 3, 4, 5, 6, 7, 8 };
 
         [Fact]
-        public void J1_AlIniciarCreaLaCarpetaDeLogYSoloMuestraLasCredenciales()
+        public void AlIniciarCreaLaCarpetaDeLogYSoloMuestraLasCredenciales()
         {
             using (var sesion = new Sesion())
             {
@@ -30,7 +30,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J2_ConectarMuestraLasListasYUnaClaveErroneaElErrorEnRojo()
+        public void ConectarMuestraLasListasYUnaClaveErroneaElErrorEnRojo()
         {
             using (var sesion = new Sesion())
             {
@@ -62,7 +62,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J3_ElegirUnaListaOfreceSusCamposVisiblesOrdenados()
+        public void ElegirUnaListaOfreceSusCamposVisiblesOrdenados()
         {
             using (var sesion = new Sesion())
             {
@@ -75,7 +75,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J4_SinOpcionVaciaLaListaEntera()
+        public void SinOpcionVaciaLaListaEntera()
         {
             using (var sesion = new Sesion())
             {
@@ -88,7 +88,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J5_BorraPorIdYPorRangoDeIds()
+        public void BorraPorIdYPorRangoDeIds()
         {
             using (var sesion = new Sesion())
             {
@@ -120,7 +120,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J6_BorraPorDiaDeCreacionYPorRangoDeModificacion()
+        public void BorraPorDiaDeCreacionYPorRangoDeModificacion()
         {
             using (var sesion = new Sesion())
             {
@@ -153,7 +153,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J7_BorraPorElValorDeUnCampo()
+        public void BorraPorElValorDeUnCampo()
         {
             using (var sesion = new Sesion())
             {
@@ -175,7 +175,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J8_CadaGuardaAvisaSinBorrarNada()
+        public void CadaGuardaAvisaSinBorrarNada()
         {
             using (var sesion = new Sesion())
             {
@@ -203,7 +203,7 @@ namespace AppShareEmptyListItem.Tests
         }
 
         [Fact]
-        public void J9_ReportarErroresAnadeUnaEntradaAlArchivoDelDia()
+        public void ReportarErroresAnadeUnaEntradaAlArchivoDelDia()
         {
             var hoy = DateTime.Now;
             string archivo = AppShareEmpyListItem.path + @"\log" + hoy.ToString("ddMMyyyy") + ".txt";
